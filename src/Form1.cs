@@ -11,6 +11,12 @@ namespace bmi
 
         private void Button1_Click(System.Object sender, System.EventArgs e)
         {
+            if (!Microsoft.VisualBasic.Information.IsNumeric(TextBox1.Text) | !Microsoft.VisualBasic.Information.IsNumeric(TextBox2.Text))
+            {
+                TextBox4.Text = "";
+                TextBox3.Text = "請輸入數字";
+                return;
+            }
             double bmiValue;
             double weight;
             weight = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(TextBox1.Text);

@@ -24,6 +24,8 @@ namespace bmi.Tests
         public void CheckShowsTheBmiAndTheStatus()
         {
             Xunit.Assert.Equal(new[] { "22.8571428571429", "正常" }, Check("70", "1.75"));
+            Xunit.Assert.Equal(new[] { "", "請輸入數字" }, Check("", "1.75"));
+            Xunit.Assert.Equal(new[] { "", "請輸入數字" }, Check("70", "abc"));
         }
 
         [Xunit.Fact]
