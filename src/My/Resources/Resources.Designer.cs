@@ -1,10 +1,6 @@
 namespace bmi.My.Resources
 {
 
-    // 此類別是自動產生的，它的產生源自 StronglyTypedResourceBuilder
-    // 類別透過 ResGen 或是如 Visual Studio 的工具。
-    // 若要加入或移除成員，請編輯您的 .ResX 檔，然後重新執行 ResGen
-    // (利用 /str 選項) 或重建您的 VS 專案。
     /// <summary>
     ///   一個強類型資源類別，用以尋找當地語系化字串等等。
     /// </summary>
