@@ -25,7 +25,7 @@ namespace bmi
 
         // 注意: 以下為 Windows Form 設計工具所需的程序
         // 請使用 Windows Form 設計工具進行修改。
-        // 请不要使用程式碼編輯器進行修改。
+        // 請不要使用程式碼編輯器進行修改。
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
