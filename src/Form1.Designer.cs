@@ -219,16 +219,16 @@ namespace bmi
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler EventHandler = Button1_Click;
+                System.EventHandler clickHandler = Button1_Click;
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= EventHandler;
+                    _Button1.Click -= clickHandler;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += EventHandler;
+                    _Button1.Click += clickHandler;
                 }
             }
         }
